@@ -1,0 +1,10 @@
+using System;
+
+namespace OblaLia.Library.Exceptions
+{
+    public class AcessoNaoEncontradoException : Exception
+    {
+        public AcessoNaoEncontradoException()
+        { }
+    }
+}
