@@ -91,7 +91,7 @@ namespace  OblaLia.Library
             else
             {
                 // Pega o primeiro item da lista
-                _webServiceAcessoLinkId = _acessosLinksServicosZALDENEX[0].Id;
+                _webServiceAcessoLinkId = _acessosLinksServicosZALDENEX[0].AcessoLinkId;
                 _webServiceUrl = _acessosLinksServicosZALDENEX[0].ServiceEndPoint.GetUrl(_acessosLinksServicosZALDENEX[0].Servico,_acessosLinksServicosZALDENEX[0].Aplicacao);
                 _webServiceNome = _acessosLinksServicosZALDENEX[0].AcessoLinkNome;
                 return _acessosLinksServicosZALDENEX[0];
