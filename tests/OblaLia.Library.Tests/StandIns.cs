@@ -1,9 +1,11 @@
 using System;
 using System.Configuration;
+using System.Data.Common;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -15,10 +17,23 @@ namespace OblaLia.Library.Tests
     public sealed class StandIns : IDisposable
     {
         private Process _sqlServer;
+        private Process _webServicePortal;
 
         public StandIns()
         {
+            ManterConfiguracaoDoTeste();
             IniciarSqlServer();
+            IniciarWebServicePortal();
+        }
+
+        /// <summary>The base address and application of the access link "Principal" in App.config.</summary>
+        public static Uri EnderecoPrincipal
+        {
+            get
+            {
+                var link = new DbConnectionStringBuilder { ConnectionString = ConfigurationManager.AppSettings["AcessoLinkServico:Principal"] };
+                return new Uri(new Uri((string)link["Endereco"]), (string)link["Aplicacao"] + "/" + (string)link["Servico"]);
+            }
         }
 
         public static int PortaSqlServer
@@ -26,9 +41,35 @@ namespace OblaLia.Library.Tests
             get { return int.Parse(new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["ITLConnectionString"]).DataSource.Split(',')[1]); }
         }
 
+        /// <summary>
+        /// Under Mono, in xunit's AppDomain (which has no entry assembly), the first web service proxy makes System.Web
+        /// swap ConfigurationManager's configuration system for its own, which does not read the test's App.config
+        /// (a program with its own config file is not affected). Put the original system back once System.Web is set up.
+        /// </summary>
+        private static void ManterConfiguracaoDoTeste()
+        {
+            FieldInfo campo = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object original = campo == null ? null : campo.GetValue(null);
+            new OblaLia.Library.ZaldenexWebService.WebServicePortal().Dispose();
+            if (original != null)
+            {
+                typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { original });
+            }
+        }
+
         public void IniciarSqlServer()
         {
             _sqlServer = Iniciar("SqlServerStandIn.exe", PortaSqlServer.ToString(), PortaSqlServer);
+        }
+
+        public void IniciarWebServicePortal()
+        {
+            _webServicePortal = Iniciar("ZaldenexWebServiceStandIn.exe", EnderecoPrincipal.Port + " " + EnderecoPrincipal.Segments[1].Trim('/'), EnderecoPrincipal.Port);
+        }
+
+        public void PararWebServicePortal()
+        {
+            Parar(_webServicePortal);
         }
 
         public void PararSqlServer()
@@ -39,6 +80,7 @@ namespace OblaLia.Library.Tests
 
         public void Dispose()
         {
+            Parar(_webServicePortal);
             Parar(_sqlServer);
         }
 
