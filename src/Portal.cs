@@ -968,7 +968,7 @@ namespace  OblaLia.Library
                             }
                             else
                             {
-                                resposta.Retorno.CodigoRetorno = (int)EnumCodigoRetorno.ErroPlacaJaCadastrada;
+                                resposta.Retorno.CodigoRetorno = (int)EnumCodigoRetorno.ErroConexao;
                                 resposta.Retorno.DescricaoRetorno = SIVWinMensagens.MensagemErro.NaoconectadoZALDENEX;
                             }
                         }

@@ -3,6 +3,7 @@
 // library's own request and response types, so the XML is the proxy's. Look-ups answer from Dados.xml;
 // a refusal is a Retorno with an error code and a description, never an exception.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Web;
@@ -20,6 +21,10 @@ namespace ZaldenexWebServiceStandIn
         private const int SimilaridadeMinima = 80;
 
         private static readonly Lazy<Dados> DadosPortal = new Lazy<Dados>(() => Dados.Ler(Path.Combine(HttpRuntime.AppDomainAppPath, "Dados.xml")));
+
+        // The CSVs started so far, and the last Denatran CSV number given.
+        private static readonly List<Csv> Csvs = new List<Csv>();
+        private static int ultimoNumeroCsv;
 
         public CslaCredentials CslaCredentialsValue;
 
@@ -236,10 +241,188 @@ namespace ZaldenexWebServiceStandIn
             return new ConsultarAlertaResposta { Dados = new ConsultarAlertaRespostaDados { Mensagem = Base.Alerta }, Retorno = Sucesso() };
         }
 
-        // "S": the vehicle may be inspected; "ND": the data does not hold it.
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public IniciarCsvResposta IniciarCsv(IniciarCsvSolicitacao solicitacao)
+        {
+            lock (Csvs)
+            {
+                var csv = new Csv { ZaldenexCsvId = Guid.NewGuid(), DenatranCsvNumero = ++ultimoNumeroCsv, Estado = EstadoCsv.Iniciado };
+                Csvs.Add(csv);
+                return new IniciarCsvResposta { Dados = DadosCsv(csv), Retorno = Sucesso() };
+            }
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public RegistrarProcessoResposta RegistrarProcesso2(RegistrarProcessoSolicitacao2 solicitacao)
+        {
+            return new RegistrarProcessoResposta { Retorno = Registrar(solicitacao) };
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public RegistrarProcessoResposta RegistrarProcessoAcessibilidade(RegistrarProcessoSolicitacao2 solicitacao)
+        {
+            return new RegistrarProcessoResposta { Retorno = Registrar(solicitacao) };
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public RemoverProcessoResposta RemoverProcesso(Guid zaldenexCsvId)
+        {
+            lock (Csvs)
+            {
+                Csv csv;
+                WebServiceRetorno recusa = Buscar(zaldenexCsvId, EstadoCsv.Registrado, out csv);
+                if (recusa == null)
+                {
+                    csv.Estado = EstadoCsv.Iniciado;
+                    csv.Placa = null;
+                }
+                return new RemoverProcessoResposta { Retorno = recusa ?? Sucesso() };
+            }
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public EmitirCsvResposta EmitirCsv3(EmitirCsvSolicitacao3 solicitacao)
+        {
+            return new EmitirCsvResposta { Retorno = Emitir(solicitacao) };
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public EmitirCsvResposta EmitirCsvAcessibilidade(EmitirCsvSolicitacao3 solicitacao)
+        {
+            return new EmitirCsvResposta { Retorno = Emitir(solicitacao) };
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public ValidarStatusCsvResposta ValidarStatusCsv(int denatranCsvNumero)
+        {
+            lock (Csvs)
+            {
+                Csv csv = Csvs.FirstOrDefault(c => c.DenatranCsvNumero == denatranCsvNumero);
+                if (csv == null)
+                {
+                    return new ValidarStatusCsvResposta { Retorno = Erro(EnumCodigoRetorno.ErroInterno, "CSV número " + denatranCsvNumero + " não encontrado.") };
+                }
+                return new ValidarStatusCsvResposta { Retorno = csv.Estado == EstadoCsv.Emitido ? Sucesso() : EstadoErrado(csv, EstadoCsv.Emitido) };
+            }
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public CancelarCsvResposta CancelarCsv2(CancelarCsvSolicitacao2 solicitacao)
+        {
+            if (string.IsNullOrWhiteSpace(solicitacao.Motivo))
+            {
+                return new CancelarCsvResposta { Retorno = Erro(EnumCodigoRetorno.ErroInterno, "O motivo do cancelamento não foi informado.") };
+            }
+            lock (Csvs)
+            {
+                Csv csv;
+                WebServiceRetorno recusa = Buscar(solicitacao.ZaldenexCsvId, EstadoCsv.Emitido, out csv);
+                if (recusa == null)
+                {
+                    csv.Estado = EstadoCsv.Cancelado;
+                    csv.MotivoCancelamento = solicitacao.Motivo;
+                }
+                return new CancelarCsvResposta { Retorno = recusa ?? Sucesso() };
+            }
+        }
+
+        [WebMethod]
+        [SoapHeader("CslaCredentialsValue")]
+        public ConsultarLiberacoesProcessosResposta ConsultarLiberacoesProcessos()
+        {
+            lock (Csvs)
+            {
+                return new ConsultarLiberacoesProcessosResposta { Dados = Csvs.Where(c => c.Estado == EstadoCsv.Registrado).Select(DadosCsv).ToArray(), Retorno = Sucesso() };
+            }
+        }
+
+        private static WebServiceRetorno Registrar(RegistrarProcessoSolicitacao2 solicitacao)
+        {
+            lock (Csvs)
+            {
+                Csv csv;
+                WebServiceRetorno recusa = Buscar(solicitacao.ZaldenexCsvId, EstadoCsv.Iniciado, out csv);
+                if (recusa == null)
+                {
+                    csv.Estado = EstadoCsv.Registrado;
+                    csv.Placa = string.IsNullOrEmpty(solicitacao.PlacaCorrigida) ? solicitacao.PlacaOCR : solicitacao.PlacaCorrigida;
+                }
+                return recusa ?? Sucesso();
+            }
+        }
+
+        private static WebServiceRetorno Emitir(EmitirCsvSolicitacao3 solicitacao)
+        {
+            lock (Csvs)
+            {
+                Csv csv;
+                WebServiceRetorno recusa = Buscar(solicitacao.ZaldenexCsvId, EstadoCsv.Registrado, out csv);
+                if (recusa == null)
+                {
+                    csv.Estado = EstadoCsv.Emitido;
+                    csv.Chassi = solicitacao.CaracteristicaAtualChassi;
+                    csv.Placa = string.IsNullOrEmpty(solicitacao.CaracteristicaAtualPlaca) ? csv.Placa : solicitacao.CaracteristicaAtualPlaca;
+                    csv.VeiculoReprovado = solicitacao.VeiculoReprovado;
+                }
+                return recusa ?? Sucesso();
+            }
+        }
+
+        // Null when the CSV exists and is in the state the operation needs; else the refusal saying why.
+        private static WebServiceRetorno Buscar(Guid zaldenexCsvId, EstadoCsv estadoNecessario, out Csv csv)
+        {
+            csv = Csvs.FirstOrDefault(c => c.ZaldenexCsvId == zaldenexCsvId);
+            if (csv == null)
+            {
+                return Erro(EnumCodigoRetorno.ErroInterno, "CSV " + zaldenexCsvId + " não encontrado.");
+            }
+            return csv.Estado == estadoNecessario ? null : EstadoErrado(csv, estadoNecessario);
+        }
+
+        private static WebServiceRetorno EstadoErrado(Csv csv, EstadoCsv estadoNecessario)
+        {
+            return Erro(EnumCodigoRetorno.ErroInterno, "O CSV número " + csv.DenatranCsvNumero + " está " + csv.Estado.ToString().ToLowerInvariant() + "; a operação pede um CSV " + estadoNecessario.ToString().ToLowerInvariant() + ".");
+        }
+
+        private static IniciarCsvRespostaDados DadosCsv(Csv csv)
+        {
+            return new IniciarCsvRespostaDados { ZaldenexCsvId = csv.ZaldenexCsvId, DenatranCsvNumero = csv.DenatranCsvNumero, DenatranCsvDigitoVerificador = DigitoVerificador(csv.DenatranCsvNumero) };
+        }
+
+        // Modulo 11 with weights 2 to 9 from the right; a remainder that gives 10 or 11 gives 0.
+        private static int DigitoVerificador(int numero)
+        {
+            int soma = 0;
+            int peso = 2;
+            for (; numero > 0; numero /= 10)
+            {
+                soma += numero % 10 * peso;
+                peso = peso == 9 ? 2 : peso + 1;
+            }
+            int digito = 11 - soma % 11;
+            return digito >= 10 ? 0 : digito;
+        }
+
+        // "S": the vehicle may be inspected; "N": the last CSV emitted for it reproved it; "ND": the data does not hold it.
         private static string Permissao(string chassi, string placa)
         {
-            return Veiculo(chassi, placa) == null ? "ND" : "S";
+            if (Veiculo(chassi, placa) == null)
+            {
+                return "ND";
+            }
+            lock (Csvs)
+            {
+                Csv ultimo = Csvs.LastOrDefault(c => c.Estado == EstadoCsv.Emitido && (Igual(c.Chassi, chassi) || Igual(c.Placa, placa)));
+                return ultimo != null && ultimo.VeiculoReprovado ? "N" : "S";
+            }
         }
 
         private static ConsultarBinRespostaDados Veiculo(string chassi, string placa)
@@ -313,5 +496,24 @@ namespace ZaldenexWebServiceStandIn
         {
             return new WebServiceRetorno { CodigoRetorno = (int)codigo, DescricaoRetorno = descricao };
         }
+    }
+
+    internal enum EstadoCsv
+    {
+        Iniciado,
+        Registrado,
+        Emitido,
+        Cancelado
+    }
+
+    internal class Csv
+    {
+        public Guid ZaldenexCsvId;
+        public int DenatranCsvNumero;
+        public EstadoCsv Estado;
+        public string Placa;
+        public string Chassi;
+        public bool VeiculoReprovado;
+        public string MotivoCancelamento;
     }
 }
