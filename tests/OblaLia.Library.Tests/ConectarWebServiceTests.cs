@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using OblaLia.Library;
 using Xunit;
 
@@ -20,6 +21,7 @@ namespace OblaLia.Library.Tests
             Assert.Equal("http://127.0.0.1:18091/portal/WebServicePortal.asmx", Portal.WebServiceUrl);
 
             Assert.Equal(Reserva, Portal.ConectarWebService(Guid.NewGuid()).AcessoLinkId);
+            Assert.Equal(new[] { Reserva, Principal }, Portal.AcessosLinksServicosZALDENEX.Select(l => l.AcessoLinkId));
             Assert.Equal("Reserva", Portal.WebServiceNome);
             Assert.Equal("http://127.0.0.1:18092/portal/WebServicePortal.asmx", Portal.WebServiceUrl);
         }
