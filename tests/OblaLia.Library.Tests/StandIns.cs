@@ -86,11 +86,7 @@ namespace OblaLia.Library.Tests
 
         private static Process Iniciar(string programa, string argumentos, int porta)
         {
-            var inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, programa) + "\" " + argumentos)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
+            var inicio = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, programa) + "\" " + argumentos) { UseShellExecute = false };
             Process processo = Process.Start(inicio);
             for (int tentativa = 0; tentativa < 200; tentativa++)
             {
