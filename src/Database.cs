@@ -2,15 +2,17 @@ namespace OblaLia.Library
 {
     public static class Database
     {
+        private static string _itlConnection;
+
         public static string ITLConnection
         {
             get
             {
-                return System.Configuration.ConfigurationManager.AppSettings["ITLConnectionString"];
+                return _itlConnection ?? System.Configuration.ConfigurationManager.AppSettings["ITLConnectionString"];
             }
             set
             {
-                System.Configuration.ConfigurationManager.AppSettings["ITLConnectionString"] = value;
+                _itlConnection = value;
             }
         }
     }

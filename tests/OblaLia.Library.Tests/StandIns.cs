@@ -60,6 +60,7 @@ namespace OblaLia.Library.Tests
         public void IniciarSqlServer()
         {
             _sqlServer = Iniciar("SqlServerStandIn.exe", PortaSqlServer.ToString(), PortaSqlServer);
+            SqlConnection.ClearAllPools();
         }
 
         public void IniciarWebServicePortal()

@@ -63,6 +63,27 @@ namespace OblaLia.Library.Tests
         }
 
         [Fact]
+        public void AConexaoDefinidaEmTempoDeExecucaoEAQueOLogUsa()
+        {
+            string doConfig = Database.ITLConnection;
+            var d = new DateTime(1960, 1, 1);
+            try
+            {
+                Database.ITLConnection = "Data Source=127.0.0.1,18434;Initial Catalog=ITL;User ID=itl;Password=itl;Connect Timeout=5";
+                Assert.Throws<DatabaseConnectionException>(() => WebServiceLog.Write(Guid.Empty, "WsTeste", d, d, 0, 0, "ok"));
+
+                Database.ITLConnection = doConfig;
+                WebServiceLog.Write(Guid.Empty, "WsTeste", d, d, 0, 0, "ok");
+                Assert.Equal(d, MenorData());
+                WebServiceLog.WebServiceLogExclusao(d.AddDays(1));
+            }
+            finally
+            {
+                Database.ITLConnection = doConfig;
+            }
+        }
+
+        [Fact]
         public void SemServidorSqlOLogDaDatabaseConnectionException()
         {
             _standIns.PararSqlServer();
