@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using OblaLia.Library.Log;
 using Xunit;
 
@@ -69,7 +70,7 @@ namespace OblaLia.Library.Tests
             var d = new DateTime(1960, 1, 1);
             try
             {
-                Database.ITLConnection = "Data Source=127.0.0.1,18434;Initial Catalog=ITL;User ID=itl;Password=itl;Connect Timeout=5";
+                Database.ITLConnection = new SqlConnectionStringBuilder(doConfig) { DataSource = "127.0.0.1,18434" }.ConnectionString;
                 Assert.Throws<DatabaseConnectionException>(() => WebServiceLog.Write(Guid.Empty, "WsTeste", d, d, 0, 0, "ok"));
 
                 Database.ITLConnection = doConfig;
