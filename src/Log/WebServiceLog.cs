@@ -238,6 +238,11 @@ namespace OblaLia.Library.Log
                 retornoDescricao = retornoDescricao.Substring(0, 255);
             }
 
+            if (urlAcesso == null)
+            {
+                urlAcesso = string.Empty;
+            }
+
             if (urlAcesso.Length > 255)
             {
                 urlAcesso = urlAcesso.Substring(0, 255);

@@ -40,6 +40,11 @@ namespace OblaLia.Library.Tests
             WebServiceLog.GravarLog("WsTeste", d, d, 1, 1, 2, 0, "ok", "estacao", "1.0", "1.0", 0, "s", "http://127.0.0.1/", xml, xml, xml, xml.Length, xml.Length, xml.Length);
             Assert.Equal(d, MenorData());
 
+            // No access URL, as with no description: the row is still written.
+            d = d.AddDays(-1);
+            WebServiceLog.GravarLog("WsTeste", d, d, 1, 1, 2, 0, "ok", "estacao", "1.0", "1.0", 0, "s", null, "<c/>", "<s/>", "<r/>", 4, 4, 4);
+            Assert.Equal(d, MenorData());
+
             WebServiceLog.WebServiceLogExclusao(new DateTime(1981, 1, 1));
         }
 
