@@ -1809,7 +1809,7 @@ namespace  OblaLia.Library
                                 resposta.Retorno.DescricaoRetorno = SIVWinMensagens.MensagemErro.NaoconectadoZALDENEX;
                             }
 
-                            respostaPrincipal = resposta;
+                            respostaPrincipal = (respostaPrincipal != null && respostaPrincipal.Dados != null) ? respostaPrincipal : resposta;
 
                             continue;
                         }
@@ -1818,7 +1818,7 @@ namespace  OblaLia.Library
                             resposta.Retorno.CodigoRetorno = (int)EnumCodigoRetorno.MetodoNaoEncontrado;
                             resposta.Retorno.DescricaoRetorno = SIVWinMensagens.MensagemErro.MetodoWebServiceNaoEncontrado;
 
-                            respostaPrincipal = resposta;
+                            respostaPrincipal = (respostaPrincipal != null && respostaPrincipal.Dados != null) ? respostaPrincipal : resposta;
 
                             continue;
                         }
@@ -1827,7 +1827,7 @@ namespace  OblaLia.Library
                             resposta.Retorno.CodigoRetorno = (int)EnumCodigoRetorno.ErroInterno;
                             resposta.Retorno.DescricaoRetorno = ex.Message;
 
-                            respostaPrincipal = resposta;
+                            respostaPrincipal = (respostaPrincipal != null && respostaPrincipal.Dados != null) ? respostaPrincipal : resposta;
 
                             continue;
                         }
