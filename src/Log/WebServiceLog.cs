@@ -369,22 +369,22 @@ namespace OblaLia.Library.Log
         public DateTime ObterDataParaExclusao()
         {
             var solicitacaoDataHora = new SmartDate();
-            using (var cm = new SqlConnection(Database.ITLConnection))
+            using (var cn = new SqlConnection(Database.ITLConnection))
             {
                 try
                 {
-                    cm.Open();
+                    cn.Open();
                 }
                 catch (Exception ex)
                 {
-                    throw new DatabaseConnectionException(cm, ex);
+                    throw new DatabaseConnectionException(cn, ex);
                 }
-                using (var cmd = cm.CreateCommand())
+                using (var cm = cn.CreateCommand())
                 {
-                    cmd.CommandType = CommandType.Text;
-                    cmd.CommandText = "SELECT TOP(1) SolicitacaoDataHora FROM SivWin_WebServiceLog ORDER BY SolicitacaoDataHora ASC";
-                    cmd.ExecuteNonQuery();
-                    using (var dr = new SafeDataReader(cmd.ExecuteReader()))
+                    cm.CommandType = CommandType.Text;
+                    cm.CommandText = "SELECT TOP(1) SolicitacaoDataHora FROM SivWin_WebServiceLog ORDER BY SolicitacaoDataHora ASC";
+                    cm.ExecuteNonQuery();
+                    using (var dr = new SafeDataReader(cm.ExecuteReader()))
                     {
                         while (dr.Read())
                         {
