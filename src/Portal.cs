@@ -81,33 +81,33 @@ namespace  OblaLia.Library
 
         public  static AcessoLinkServico ConectarWebService()
         {
-            AcessoLinkServicoViewListInfo _acessosLinksServicosZALDENEX;
-            OtimizaCoreSF.Mensagem VMensagem = AcessoLinkServicoViewListInfo.TryGetByAtivoProduto(Acesso.Library.AcessosLinksServicos.ProdutoEnum.ZALDENEX, out _acessosLinksServicosZALDENEX);
+            AcessoLinkServicoViewListInfo acessosLinksServicosZALDENEX;
+            OtimizaCoreSF.Mensagem VMensagem = AcessoLinkServicoViewListInfo.TryGetByAtivoProduto(Acesso.Library.AcessosLinksServicos.ProdutoEnum.ZALDENEX, out acessosLinksServicosZALDENEX);
 
-            if (!VMensagem.Sucesso || _acessosLinksServicosZALDENEX.Count == 0)
+            if (!VMensagem.Sucesso || acessosLinksServicosZALDENEX.Count == 0)
             {
                  return AcessoLinkServico.New();
             }
             else
             {
                 // Pega o primeiro item da lista
-                _webServiceAcessoLinkId = _acessosLinksServicosZALDENEX[0].AcessoLinkId;
-                _webServiceUrl = _acessosLinksServicosZALDENEX[0].ServiceEndPoint.GetUrl(_acessosLinksServicosZALDENEX[0].Servico,_acessosLinksServicosZALDENEX[0].Aplicacao);
-                _webServiceNome = _acessosLinksServicosZALDENEX[0].AcessoLinkNome;
-                return _acessosLinksServicosZALDENEX[0];
+                _webServiceAcessoLinkId = acessosLinksServicosZALDENEX[0].AcessoLinkId;
+                _webServiceUrl = acessosLinksServicosZALDENEX[0].ServiceEndPoint.GetUrl(acessosLinksServicosZALDENEX[0].Servico,acessosLinksServicosZALDENEX[0].Aplicacao);
+                _webServiceNome = acessosLinksServicosZALDENEX[0].AcessoLinkNome;
+                return acessosLinksServicosZALDENEX[0];
             }
         }
 
         public static AcessoLinkServico ConectarWebService(Guid acessoLinkId)
         {
             /* Retorna a lista ordenada por AcessoLink Principal */
-            List<AcessoLinkServico> _acessosLinksServicosZALDENEX = ObterListaWebServicesOrdenado(acessoLinkId);
+            List<AcessoLinkServico> acessosLinksServicosZALDENEX = ObterListaWebServicesOrdenado(acessoLinkId);
             AcessoLinkServico acessoLinkServicoRetornar = AcessoLinkServico.New();
 
-            if (_acessosLinksServicosZALDENEX.Count > 0)
+            if (acessosLinksServicosZALDENEX.Count > 0)
             {
                 // Pega o primeiro item da lista
-                acessoLinkServicoRetornar = _acessosLinksServicosZALDENEX[0];
+                acessoLinkServicoRetornar = acessosLinksServicosZALDENEX[0];
             }
 
             return acessoLinkServicoRetornar;
