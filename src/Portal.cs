@@ -115,9 +115,8 @@ namespace  OblaLia.Library
 
         private static List<AcessoLinkServico> ObterListaWebServicesOrdenado(Guid acessoLinkId)
         {
-            OtimizaCoreSF.Mensagem VMensagem = new OtimizaCoreSF.Mensagem();
             AcessoLinkServicoViewListInfo acessoLinkServicoLista;
-            VMensagem = AcessoLinkServicoViewListInfo.TryGetByAtivoProduto(Acesso.Library.AcessosLinksServicos.ProdutoEnum.ZALDENEX, out acessoLinkServicoLista);
+            OtimizaCoreSF.Mensagem VMensagem = AcessoLinkServicoViewListInfo.TryGetByAtivoProduto(Acesso.Library.AcessosLinksServicos.ProdutoEnum.ZALDENEX, out acessoLinkServicoLista);
 
             if (!VMensagem.Sucesso)
             {
@@ -791,7 +790,6 @@ namespace  OblaLia.Library
             public static OblaLia.Library.ZaldenexWebService.ConsultarDadosItlResposta WsConsultarDadosItl(String cnpj, Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.ConsultarDadosItlResposta resposta = new OblaLia.Library.ZaldenexWebService.ConsultarDadosItlResposta();
-                resposta = new OblaLia.Library.ZaldenexWebService.ConsultarDadosItlResposta();
 
                 resposta.Retorno = new OblaLia.Library.ZaldenexWebService.WebServiceRetorno();
 
@@ -1295,10 +1293,9 @@ namespace  OblaLia.Library
                 OblaLia.Library.ZaldenexWebService.EmitirCsvResposta resposta = new OblaLia.Library.ZaldenexWebService.EmitirCsvResposta();
                 resposta.Retorno = new OblaLia.Library.ZaldenexWebService.WebServiceRetorno();
 
-                OtimizaCoreSF.Mensagem VMensagem = new OtimizaCoreSF.Mensagem();
                 AcessoLinkServicoViewListInfo acessosLinksServicosZALDENEX;
 
-                VMensagem = AcessoLinkServicoViewListInfo.TryGetByAcessoLinkIdProduto(ProdutoEnum.ZALDENEX, acessoLinkId, out acessosLinksServicosZALDENEX);
+                OtimizaCoreSF.Mensagem VMensagem = AcessoLinkServicoViewListInfo.TryGetByAcessoLinkIdProduto(ProdutoEnum.ZALDENEX, acessoLinkId, out acessosLinksServicosZALDENEX);
                 if (!VMensagem.Sucesso)
                 {
                     resposta.Retorno.CodigoRetorno = VMensagem.Severidade;
