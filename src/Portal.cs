@@ -915,7 +915,7 @@ namespace  OblaLia.Library
                 DateTime dataFinal = DateTime.Now;
                 double tempoResposta = dataFinal.Subtract(dataInicio).TotalSeconds;
 
-                OblaLia.Library.Log.WebServiceLog.Write(new Guid(), "WsConsultarStatusAutorizacao", dataInicio, dataFinal, tempoResposta, resposta.Retorno.CodigoRetorno, resposta.Retorno.DescricaoRetorno);
+                OblaLia.Library.Log.WebServiceLog.Write(Guid.Empty, "WsConsultarStatusAutorizacao", dataInicio, dataFinal, tempoResposta, resposta.Retorno.CodigoRetorno, resposta.Retorno.DescricaoRetorno);
 
                 return resposta;
             }
