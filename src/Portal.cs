@@ -250,7 +250,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsAutenticarBiometriaGr*/
+            /*Método WsAutenticarBiometriaGr2*/
             public static OblaLia.Library.ZaldenexWebService.AutenticarBiometriaResposta WsAutenticarBiometriaGr2(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, OblaLia.Library.ZaldenexWebService.AutenticarBiometriaGrSolicitacao solicitacao, Boolean gravarLog, ref Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.AutenticarBiometriaResposta resposta = null;
@@ -331,7 +331,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsCancelar*/
+            /*Método WsCancelarCsv*/
             public static OblaLia.Library.ZaldenexWebService.CancelarCsvResposta WsCancelarCsv(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, OblaLia.Library.ZaldenexWebService.CancelarCsvSolicitacao2 cancelarCsvSolicitacao, ref Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.CancelarCsvResposta resposta = null;
@@ -482,7 +482,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsConsultarAutorizacao*/
+            /*Método WsConsultarAutorizacao2*/
             public static OblaLia.Library.ZaldenexWebService.ConsultarAutorizacaoResposta2 WsConsultarAutorizacao2(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, int autorizacaoNumero, Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.ConsultarAutorizacaoResposta2 resposta = null;
@@ -923,7 +923,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsConsultarStatusCsv*/
+            /*Método WsValidarStatusCsv*/
             public static OblaLia.Library.ZaldenexWebService.ValidarStatusCsvResposta WsValidarStatusCsv(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, int denatranCsvNumero, ref Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.ValidarStatusCsvResposta resposta = null;
@@ -1001,7 +1001,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsConsultarDataHora WS chamada Zaldenex */
+            /*Método WsConsultarZaldenexDataHora2*/
             public static DateTime WsConsultarZaldenexDataHora2(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, ref Guid acessoLinkId)
             {
                 DateTime dataHora = DateTime.Now;
@@ -1209,7 +1209,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsEmitirCsv*/
+            /*Método WsEmitirCsvAcessibilidade*/
             public static OblaLia.Library.ZaldenexWebService.EmitirCsvResposta WsEmitirCsvAcessibilidade(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, OblaLia.Library.ZaldenexWebService.EmitirCsvSolicitacao3 solicitacao, Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.WebServicePortal webServiceZaldenex = new WebServicePortal();
@@ -1280,7 +1280,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsEmitirCsv*/
+            /*Método WsEmitirCsv3*/
             public static OblaLia.Library.ZaldenexWebService.EmitirCsvResposta WsEmitirCsv3(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, OblaLia.Library.ZaldenexWebService.EmitirCsvSolicitacao3 solicitacao, ref Guid acessoLinkId)
             {
 
@@ -1534,7 +1534,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsRegistrarProcesso*/
+            /*Método WsRegistrarProcesso2*/
             public static OblaLia.Library.ZaldenexWebService.RegistrarProcessoResposta WsRegistrarProcesso2(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, OblaLia.Library.ZaldenexWebService.RegistrarProcessoSolicitacao2 solicitacao, ref Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.RegistrarProcessoResposta resposta = null;
@@ -1612,7 +1612,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método WsRegistrarProcesso*/
+            /*Método WsRegistrarProcessoAcessibilidade*/
             public static OblaLia.Library.ZaldenexWebService.RegistrarProcessoResposta WsRegistrarProcessoAcessibilidade(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, OblaLia.Library.ZaldenexWebService.RegistrarProcessoSolicitacao2 solicitacao, Guid acessoLinkId)
             {
                     OblaLia.Library.ZaldenexWebService.WebServicePortal webServiceZaldenex = new WebServicePortal();
@@ -1864,7 +1864,7 @@ namespace  OblaLia.Library
 
 
 
-            /*Método VerificarNaoConformidadeDenatran2*/
+            /*Método WsVerificarNaoConformidadeDenatran2*/
             public static OblaLia.Library.ZaldenexWebService.VerificarNaoConformidadeDenatranResposta WsVerificarNaoConformidadeDenatran2(OblaLia.Library.ZaldenexWebService.CslaCredentials credentials, String chassi, String placa, int autorizacaoNumero, int tipoCsvId, ref Guid acessoLinkId)
             {
                 OblaLia.Library.ZaldenexWebService.VerificarNaoConformidadeDenatranResposta resposta = null;
